@@ -22,6 +22,15 @@ namespace DevExpress.XtraLayout
         {
         }
 
+        private SizeF scale = new SizeF(1F, 1F);
+
+        // The form scales its controls to its font, and the bounds of the items follow them.
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            scale = new SizeF(scale.Width * factor.Width, scale.Height * factor.Height);
+            base.ScaleControl(factor, specified);
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
@@ -39,7 +48,8 @@ namespace DevExpress.XtraLayout
             if (controlItem != null && controlItem.TextVisible && controlItem.Control != null)
             {
                 Control control = controlItem.Control;
-                Rectangle bounds = new Rectangle(control.Left - controlItem.TextSize.Width - 4, control.Top, controlItem.TextSize.Width, control.Height);
+                int width = (int)(controlItem.TextSize.Width * scale.Width);
+                Rectangle bounds = new Rectangle(control.Left - width - 4, control.Top, width, control.Height);
                 TextRenderer.DrawText(graphics, item.Text, controlItem.AppearanceItemCaption.GetFont(Font), bounds, ForeColor, TextFormatFlags.VerticalCenter);
             }
 
@@ -49,19 +59,20 @@ namespace DevExpress.XtraLayout
                 return;
             }
 
-            Point at = new Point(offset.X + group.Location.X, offset.Y + group.Location.Y);
+            Rectangle frame = Rectangle.Round(new RectangleF(offset.X + group.Location.X * scale.Width, offset.Y + group.Location.Y * scale.Height,
+                group.Size.Width * scale.Width, group.Size.Height * scale.Height));
             if (group.GroupBordersVisible)
             {
-                graphics.DrawRectangle(SystemPens.ControlDark, at.X, at.Y, group.Size.Width, System.Math.Min(group.Size.Height, ClientSize.Height - at.Y - 10));
+                graphics.DrawRectangle(SystemPens.ControlDark, frame.X, frame.Y, frame.Width, System.Math.Min(frame.Height, ClientSize.Height - frame.Y - 10));
                 if (group.TextVisible)
                 {
-                    TextRenderer.DrawText(graphics, group.Text, group.AppearanceGroup.GetFont(Font), new Point(at.X + 12, at.Y + 6), ForeColor);
+                    TextRenderer.DrawText(graphics, group.Text, group.AppearanceGroup.GetFont(Font), new Point(frame.X + 12, frame.Y + 6), ForeColor);
                 }
             }
 
             foreach (BaseLayoutItem child in group.Items)
             {
-                Draw(graphics, child, new Point(at.X + 10, at.Y + 10));
+                Draw(graphics, child, new Point(frame.X + (int)(10 * scale.Width), frame.Y + (int)(10 * scale.Height)));
             }
         }
     }
