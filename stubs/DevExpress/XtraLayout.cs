@@ -11,6 +11,8 @@ namespace DevExpress.XtraLayout
 {
     public class LayoutControl : Control, ISupportInitialize
     {
+        private SizeF scale = new SizeF(1F, 1F);
+
         public bool AllowCustomization { get; set; }
         public LayoutControlGroup Root { get; set; }
 
@@ -21,8 +23,6 @@ namespace DevExpress.XtraLayout
         public void EndInit()
         {
         }
-
-        private SizeF scale = new SizeF(1F, 1F);
 
         // The form scales its controls to its font, and the bounds of the items follow them.
         protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
