@@ -110,14 +110,15 @@ namespace GARSATRO
             {
                 string dir = "txt";
 
-                // The parts are not zero-padded. For example, 5 March 2024 09:07:03 gives
-                // "5"+"3"+"2024"+"9"+"7"+"3" = "532024973". Names are unique only to the second.
+                // The parts are zero-padded. For example, 5 March 2024 09:07:03 gives
+                // "05"+"03"+"2024"+"09"+"07"+"03" = "05032024090703". Names are unique only to the
+                // second.
                 string year = DateTime.Now.Year.ToString();
-                string month = DateTime.Now.Month.ToString();
-                string day = DateTime.Now.Day.ToString();
-                string hour = DateTime.Now.Hour.ToString();
-                string minute = DateTime.Now.Minute.ToString();
-                string second = DateTime.Now.Second.ToString();
+                string month = DateTime.Now.Month.ToString("00");
+                string day = DateTime.Now.Day.ToString("00");
+                string hour = DateTime.Now.Hour.ToString("00");
+                string minute = DateTime.Now.Minute.ToString("00");
+                string second = DateTime.Now.Second.ToString("00");
                 string date = day + month + year + hour + minute + second;
 
                 if (!Directory.Exists(dir))
@@ -132,7 +133,7 @@ namespace GARSATRO
                 // The finding's display text plus the timestamp becomes the file name. Characters
                 // other than ASCII letters, digits, '_', '.' and space are dropped before
                 // lowercasing, and spaces then become '_'. For example, "Open SSH Weak" gives
-                // "open_ssh_weak_532024973.txt".
+                // "open_ssh_weak_05032024090703.txt".
                 string tableName = RemoveSpecialCharacters(Lookup_Zaafiyet.Properties.GetDisplayText(Lookup_Zaafiyet.EditValue).ToString() + "_" + date + ".txt")
                                 .ToLower()
                                 .Replace(" ", "_")
@@ -229,7 +230,7 @@ namespace GARSATRO
         }
 
         /// <summary>
-        /// Uploads the local file at path to the remote path plus fileName, using the values
+        /// Uploads the local file at path into the remote path folder as fileName, using the values
         /// currently in the editors. Returns true only when the upload call completes.
         /// </summary>
         protected bool TransferFile(string path, string fileName)
@@ -241,19 +242,19 @@ namespace GARSATRO
                 // The port comes from the editor text. Text that is not numeric makes Convert
                 // throw, and the catch below reports it.
                 var connectionInfo = new PasswordConnectionInfo(TxtHost.Text, Convert.ToInt32(TxtPort.Text), TxtUserName.Text, TxtPassword.Text);
+                string knownHost = "[" + connectionInfo.Host + "]:" + connectionInfo.Port + " ";
 
                 using (var scpClient = new SftpClient(connectionInfo))
                 {
+                    scpClient.HostKeyReceived += (sender, e) => e.CanTrust = IsKnownHost(knownHost, knownHost + e.HostKeyName + " " + Convert.ToBase64String(e.HostKey));
                     scpClient.Connect();
 
                     if (scpClient.IsConnected)
                     {
                         using (var localStream = new FileStream(path, FileMode.Open))
                         {
-                            // The remote path and the file name are joined with no separator, so
-                            // the path entered must already end with '/' to land inside that
-                            // folder.
-                            scpClient.UploadFile(localStream, TxtRemotePath.EditValue.ToString() + "" + fileName);
+                            // The remote path is a folder, with or without a trailing '/'.
+                            scpClient.UploadFile(localStream, TxtRemotePath.EditValue.ToString().TrimEnd('/') + "/" + fileName);
                             res = true;
                         }
                     }
@@ -275,6 +276,22 @@ namespace GARSATRO
             }
 
             return res;
+        }
+
+        /// <summary>
+        /// Checks a host key against known_hosts in the working directory, which holds one
+        /// "[host]:port type key" line a host. A host with no line yet is trusted and its line
+        /// added, so the first connection records the key; a known host must match its line.
+        /// </summary>
+        private bool IsKnownHost(string host, string entry)
+        {
+            string[] known = File.Exists("known_hosts") ? File.ReadAllLines("known_hosts") : new string[0];
+            if (!known.Any(line => line.StartsWith(host)))
+            {
+                File.AppendAllText("known_hosts", entry + Environment.NewLine);
+                return true;
+            }
+            return known.Contains(entry);
         }
 
         public string RemoveSpecialCharacters(string str)

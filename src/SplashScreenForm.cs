@@ -147,10 +147,11 @@ namespace GARSATRO
                 timer1.Enabled = false;
                 System.Threading.Thread.Sleep(StandByTime);
 
-                // 100 steps of 0.01 bring Opacity from 1 down to 0.
+                // 100 steps of 0.01, 10 ms apart, fade Opacity from 1 down to 0 in about a second.
                 for (int i = 0; i < 100; i++)
                 {
                     this.Opacity = this.Opacity - 0.01;
+                    System.Threading.Thread.Sleep(10);
                 }
                 this.Hide();
 

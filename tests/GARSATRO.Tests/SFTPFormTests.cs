@@ -24,6 +24,7 @@ namespace GARSATRO.Tests
                 }));
 
                 Assert.Equal(new[] { "Txt_Sftp" }, captions);
+                Assert.StartsWith("[" + Ui.Host + "]:2222 ssh-ed25519 ", File.ReadAllText("known_hosts"));
                 string file = Assert.Single(Directory.GetFiles(Path.Combine(dir, "txt")));
                 using (SftpClient client = new SftpClient(Ui.Host, 2222, Ui.User, Ui.Password))
                 {
@@ -34,7 +35,7 @@ namespace GARSATRO.Tests
         }
 
         [Fact]
-        public void TransferWithAnEmptyOrWrongPasswordUploadsNothing()
+        public void TransferWithAnEmptyOrWrongPasswordOrAnotherHostKeyUploadsNothing()
         {
             Ui.Run(dir =>
             {
@@ -50,14 +51,24 @@ namespace GARSATRO.Tests
                     Ui.Find<ButtonEdit>(sftp, "TxtPassword").Text = "wrong";
                     captions.AddRange(Ui.Answer(() => transfer.PerformClick()));
                     Assert.True(sftp.Visible);
+
+                    // The right password, but known_hosts holds another key for the host.
+                    File.WriteAllText("known_hosts", "[" + Ui.Host + "]:2222 ssh-ed25519 " + System.Convert.ToBase64String(new byte[51]) + "\n");
+                    Ui.Find<ButtonEdit>(sftp, "TxtPassword").Text = Ui.Password;
+                    captions.AddRange(Ui.Answer(() => transfer.PerformClick()));
+                    Assert.True(sftp.Visible);
                 });
 
-                Assert.Equal(new[] { "Warning", "Error" }, captions);
-                string file = Assert.Single(Directory.GetFiles(Path.Combine(dir, "txt")));
+                Assert.Equal(new[] { "Warning", "Error", "Error" }, captions);
                 using (SftpClient client = new SftpClient(Ui.Host, 2222, Ui.User, Ui.Password))
                 {
                     client.Connect();
-                    Assert.False(client.Exists(Ui.RemotePath + Path.GetFileName(file)));
+                    string[] files = Directory.GetFiles(Path.Combine(dir, "txt"));
+                    Assert.NotEmpty(files);
+                    foreach (string file in files)
+                    {
+                        Assert.False(client.Exists(Ui.RemotePath + Path.GetFileName(file)));
+                    }
                 }
             });
         }
