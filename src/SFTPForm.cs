@@ -244,17 +244,17 @@ namespace GARSATRO
                 var connectionInfo = new PasswordConnectionInfo(TxtHost.Text, Convert.ToInt32(TxtPort.Text), TxtUserName.Text, TxtPassword.Text);
                 string knownHost = "[" + connectionInfo.Host + "]:" + connectionInfo.Port + " ";
 
-                using (var scpClient = new SftpClient(connectionInfo))
+                using (var sftpClient = new SftpClient(connectionInfo))
                 {
-                    scpClient.HostKeyReceived += (sender, e) => e.CanTrust = IsKnownHost(knownHost, knownHost + e.HostKeyName + " " + Convert.ToBase64String(e.HostKey));
-                    scpClient.Connect();
+                    sftpClient.HostKeyReceived += (sender, e) => e.CanTrust = IsKnownHost(knownHost, knownHost + e.HostKeyName + " " + Convert.ToBase64String(e.HostKey));
+                    sftpClient.Connect();
 
-                    if (scpClient.IsConnected)
+                    if (sftpClient.IsConnected)
                     {
                         using (var localStream = new FileStream(path, FileMode.Open))
                         {
                             // The remote path is a folder, with or without a trailing '/'.
-                            scpClient.UploadFile(localStream, TxtRemotePath.EditValue.ToString().TrimEnd('/') + "/" + fileName);
+                            sftpClient.UploadFile(localStream, TxtRemotePath.EditValue.ToString().TrimEnd('/') + "/" + fileName);
                             res = true;
                         }
                     }
@@ -266,7 +266,7 @@ namespace GARSATRO
 
                     // Disconnect is reached only when the upload does not throw. Otherwise the
                     // using block disposes the client.
-                    scpClient.Disconnect();
+                    sftpClient.Disconnect();
                 }
             }
             catch (Exception ex)
