@@ -134,15 +134,15 @@ namespace GARSATRO
                 // other than ASCII letters, digits, '_', '.' and space are dropped before
                 // lowercasing, and spaces then become '_'. For example, "Open SSH Weak" gives
                 // "open_ssh_weak_05032024090703.txt".
-                string tableName = RemoveSpecialCharacters(Lookup_Zaafiyet.Properties.GetDisplayText(Lookup_Zaafiyet.EditValue).ToString() + "_" + date + ".txt")
+                string fileName = RemoveSpecialCharacters(Lookup_Zaafiyet.Properties.GetDisplayText(Lookup_Zaafiyet.EditValue).ToString() + "_" + date + ".txt")
                                 .ToLower()
                                 .Replace(" ", "_")
                                 .Replace("ı", "i");
 
-                string pathUrl = dir + "\\" + tableName;
+                string filePath = dir + "\\" + fileName;
                 // The writer opens in append mode, so a second export in the same second adds to
                 // the same file.
-                StreamWriter file = new StreamWriter(pathUrl, true);
+                StreamWriter file = new StreamWriter(filePath, true);
 
                 foreach (DataRow row in rows)
                 {
@@ -206,7 +206,7 @@ namespace GARSATRO
                 {
                     // The upload reuses the local file name, so the remote copy gets the same
                     // timestamped name.
-                    if (TransferFile(pathUrl, tableName))
+                    if (TransferFile(filePath, fileName))
                     {
                         res = true;
                     }
