@@ -134,7 +134,7 @@ namespace GARSATRO
                 // other than ASCII letters, digits, '_', '.' and space are dropped before
                 // lowercasing, and spaces then become '_'. For example, "Open SSH Weak" gives
                 // "open_ssh_weak_05032024090703.txt".
-                string fileName = RemoveSpecialCharacters(Lookup_Zaafiyet.Properties.GetDisplayText(Lookup_Zaafiyet.EditValue).ToString() + "_" + date + ".txt")
+                string fileName = RemoveSpecialCharacters(Lookup_Zaafiyet.Properties.GetDisplayText(Lookup_Zaafiyet.EditValue) + "_" + date + ".txt")
                                 .ToLower()
                                 .Replace(" ", "_")
                                 .Replace("ı", "i");
